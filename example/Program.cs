@@ -1,5 +1,15 @@
 using System;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using FenvoVia.FlickrTool.RestApi;
+using FenvoVia.IframelyTool.RestApi;
+using FenvoVia.MobyPictureTool;
+using FenvoVia.MobyPictureTool.RestApi;
+using FenvoVia.StellerTool.RestApi;
+using FenvoVia.TwitterTool.RestApi;
+using FenvoVia.VineTool;
+using FenvoVia.VineTool.RestApi;
 using KidServerApiTool;
 using KidServerApiTool.RestApi;
 using Refit;
@@ -36,6 +46,50 @@ namespace Example
             {
                 Console.WriteLine($"{profile.Type}: {profile.DisplayName} (@{profile.UserName}, id {profile.UserId}, drawable {profile.Drawable?.ToString() ?? "none"})");
             }
+
+            await MediaServices(server, settings);
+        }
+
+        /// <summary>
+        /// Fetches the media links of one post from each media service.
+        /// </summary>
+        static async Task MediaServices(string server, RefitSettings settings)
+        {
+            var photoSizes = await RestService.For<IPhotoSizes>(server + "/flickr/services/rest", settings)
+                .GetPhotoSizes(new GetPhotoSizesQueryParams("example-key", "52981230411"));
+            foreach (var size in photoSizes.Sizes.Size)
+            {
+                Console.WriteLine($"flickr {size.Label} {size.Width}x{size.Height} {size.Media}: {size.Source}");
+            }
+
+            var embed = await RestService.For<IIFramely>(server + "/iframely", settings)
+                .GetIFramely(new IFramelyQueryParams("https://vimeo.com/76979871", "example-key"));
+            Console.WriteLine($"iframely \"{embed.Meta.Title}\": player {embed.Links.Player[0].Href}, thumbnail {embed.Links.Thumbnail[0].Href}");
+
+            var tinyUrlCode = Regex.Match("http://moby.to/a1b2c3", MobyConfig.RgxShortUrlPattern).Groups[1].Value;
+            var mediaInfo = await RestService.For<IMediaInfo>(server + "/moby", settings)
+                .GetMediaInfo(new MediaInfoQueryParams("example-key", tinyUrlCode));
+            Console.WriteLine($"moby {tinyUrlCode} \"{mediaInfo.Post.Title}\": {mediaInfo.Post.Media.Type} {mediaInfo.Post.Media.UrlFull}");
+
+            var story = await RestService.For<IStories>(server + "/steller/v1/stories", settings).GetStories("98765");
+            Console.WriteLine($"steller \"{story.Title}\": {string.Join(", ", story.Pages.Select(page => $"{page.Type} {page.Url}"))}");
+
+            const string authorization = "Bearer example-token";
+            var tweet = await RestService.For<IStatuses>(server + "/twitter/1.1", settings).GetStatus("1334455667788990022", authorization);
+            foreach (var variant in tweet.ExtendedEntities.Media[0].VideoInfo.Variants)
+            {
+                Console.WriteLine($"tweet {tweet.IdStr} {variant.ContentType} {variant.Bitrate}: {variant.Url}");
+            }
+            var search = await RestService.For<IUserPhotos>(server + "/twitter/1.1", settings).GetUserPhotos("landscape", authorization);
+            foreach (var status in search.Statuses)
+            {
+                Console.WriteLine($"#landscape {status.IdStr}: {status.ExtendedEntities.Media[0].Type} {status.ExtendedEntities.Media[0].MediaUrlHttps}");
+            }
+
+            const string vineLink = "https://vine.co/v/hBFDUjPAVaD";
+            var post = await RestService.For<IVineArchive>(server + "/vine", settings)
+                .GetVineArchive(vineLink.Substring(vineLink.IndexOf(VineConfig.UrlPattern) + VineConfig.UrlPattern.Length));
+            Console.WriteLine($"vine {post.PostId} by {post.Username}: video {post.VideoUrl}, thumbnail {post.ThumbnailUrl}");
         }
     }
 }

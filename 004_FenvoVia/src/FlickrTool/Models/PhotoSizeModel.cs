@@ -56,6 +56,7 @@ namespace FenvoVia.FlickrTool.Models
     /// <summary>
     /// Only the photo case exists, and MediaExtensions maps it to and from the string "photo".
     /// </summary>
+    [JsonConverter(typeof(MediaConverter))]
     public enum Media { Photo };
 
 }
