@@ -1,7 +1,11 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Gms.Ads;
+using Android.Views;
 using FenvoVia.FlickrTool.RestApi;
 using FenvoVia.IframelyTool.RestApi;
 using FenvoVia.MobyPictureTool;
@@ -13,6 +17,8 @@ using FenvoVia.VineTool.RestApi;
 using KidServerApiTool;
 using KidServerApiTool.RestApi;
 using Refit;
+using TwitterMediaDownloader;
+using TwitterMediaDownloader.AdsAnalytics;
 
 namespace Example
 {
@@ -48,6 +54,40 @@ namespace Example
             }
 
             await MediaServices(server, settings);
+            Ads();
+        }
+
+        /// <summary>
+        /// Plays the activity: a banner in its banner layout, which is then tapped, an interstitial,
+        /// and the names of a few analytics events.
+        /// </summary>
+        static void Ads()
+        {
+            var activity = new Activity();
+            var bannerLayout = new AdView(activity) { Id = Resource.Id.ll_banner, Visibility = ViewStates.Gone };
+            activity.SetContentView(bannerLayout);
+            var shown = new ManualResetEventSlim();
+            AdMobHelper.ShowBanner(activity, AdMobWrapper.ConstructBanner(activity), Resource.Id.ll_banner, () =>
+            {
+                Console.WriteLine("banner loaded");
+                shown.Set();
+            }, view => Console.WriteLine($"tap on the {view.GetType().Name} banner"));
+            shown.Wait();
+            Console.WriteLine($"banner layout: {bannerLayout.Visibility}");
+            bannerLayout.GetChildAt(0).PerformClick();
+
+            shown.Reset();
+            AdMobHelper.ShowInterstitialAd(activity, AdMobWrapper.ConstructInterstitialAd(activity), () =>
+            {
+                Console.WriteLine("interstitial shown");
+                shown.Set();
+            });
+            shown.Wait();
+
+            Console.WriteLine($"event {HockeyHelper.AdMobEvent.ShowInterstitialAd.Name}: {HockeyHelper.AdMobEvent.ShowInterstitialAd}");
+            Console.WriteLine($"event {HockeyHelper.UsingFeature.DownloadFromShareIntent.Name}: {HockeyHelper.UsingFeature.DownloadFromShareIntent}");
+            Console.WriteLine($"event {HockeyHelper.VisitOurSocmed.OpenInstagram.Name}: {HockeyHelper.VisitOurSocmed.OpenInstagram}");
+            Console.WriteLine($"event {HockeyHelper.ActiveActivity.VideoPlayerActivity.Name}: {HockeyHelper.ActiveActivity.VideoPlayerActivity}");
         }
 
         /// <summary>
