@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
@@ -14,6 +15,7 @@ using FenvoVia.StellerTool.RestApi;
 using FenvoVia.TwitterTool.RestApi;
 using FenvoVia.VineTool;
 using FenvoVia.VineTool.RestApi;
+using Java.Interop;
 using KidServerApiTool;
 using KidServerApiTool.RestApi;
 using Refit;
@@ -55,6 +57,28 @@ namespace Example
 
             await MediaServices(server, settings);
             Ads();
+            JavaTypes();
+        }
+
+        /// <summary>
+        /// Does the runtime's part: registers the packages of both binding assemblies, then asks which
+        /// managed type wraps a Java class.
+        /// </summary>
+        static void JavaTypes()
+        {
+            foreach (var binding in new[] { "PlayServicesAdsDynamite", "MaterialProgressBar" })
+            {
+                Assembly.Load(binding).GetType("Java.Interop.__TypeRegistrations").GetMethod("RegisterPackages").Invoke(null, null);
+            }
+            foreach (var javaClass in new[]
+            {
+                "com/google/android/gms/dynamite/descriptors/com/google/android/gms/ads/dynamite/ModuleDescriptor",
+                "me/quavizo/android/materialprogressbar/MaterialProgressBar",
+                "me/quavizo/android/materialprogressbar/internal/DrawableCompat",
+            })
+            {
+                Console.WriteLine($"{javaClass} -> {TypeManager.GetJavaToManagedType(javaClass)}");
+            }
         }
 
         /// <summary>
