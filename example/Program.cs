@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -6,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Gms.Ads;
-using Android.Views;
 using FenvoVia.FlickrTool.RestApi;
 using FenvoVia.IframelyTool.RestApi;
 using FenvoVia.MobyPictureTool;
@@ -15,6 +15,7 @@ using FenvoVia.StellerTool.RestApi;
 using FenvoVia.TwitterTool.RestApi;
 using FenvoVia.VineTool;
 using FenvoVia.VineTool.RestApi;
+using HockeyApp.Android.Metrics;
 using Java.Interop;
 using KidServerApiTool;
 using KidServerApiTool.RestApi;
@@ -56,7 +57,7 @@ namespace Example
             }
 
             await MediaServices(server, settings);
-            Ads();
+            App();
             JavaTypes();
         }
 
@@ -82,36 +83,28 @@ namespace Example
         }
 
         /// <summary>
-        /// Plays the activity: a banner in its banner layout, which is then tapped, an interstitial,
-        /// and the names of a few analytics events.
+        /// Plays the Android host and the user: launches the app, waits until it has shown its banner and
+        /// its interstitial, taps the banner, and prints the events the app reported.
         /// </summary>
-        static void Ads()
+        static void App()
         {
-            var activity = new Activity();
-            var bannerLayout = new AdView(activity) { Id = Resource.Id.ll_banner, Visibility = ViewStates.Gone };
-            activity.SetContentView(bannerLayout);
-            var shown = new ManualResetEventSlim();
-            AdMobHelper.ShowBanner(activity, AdMobWrapper.ConstructBanner(activity), Resource.Id.ll_banner, () =>
-            {
-                Console.WriteLine("banner loaded");
-                shown.Set();
-            }, view => Console.WriteLine($"tap on the {view.GetType().Name} banner"));
-            shown.Wait();
+            var activity = Launcher.Launch(Assembly.Load("TwitterMediaDownloader"));
+            SpinWait.SpinUntil(() => MetricsManager.TrackedEvents.Count == 3);
+            var bannerLayout = activity.FindViewById<AdView>(Resource.Id.ll_banner);
             Console.WriteLine($"banner layout: {bannerLayout.Visibility}");
             bannerLayout.GetChildAt(0).PerformClick();
 
-            shown.Reset();
-            AdMobHelper.ShowInterstitialAd(activity, AdMobWrapper.ConstructInterstitialAd(activity), () =>
+            var descriptions = new Dictionary<string, string>
             {
-                Console.WriteLine("interstitial shown");
-                shown.Set();
-            });
-            shown.Wait();
-
-            Console.WriteLine($"event {HockeyHelper.AdMobEvent.ShowInterstitialAd.Name}: {HockeyHelper.AdMobEvent.ShowInterstitialAd}");
-            Console.WriteLine($"event {HockeyHelper.UsingFeature.DownloadFromShareIntent.Name}: {HockeyHelper.UsingFeature.DownloadFromShareIntent}");
-            Console.WriteLine($"event {HockeyHelper.VisitOurSocmed.OpenInstagram.Name}: {HockeyHelper.VisitOurSocmed.OpenInstagram}");
-            Console.WriteLine($"event {HockeyHelper.ActiveActivity.VideoPlayerActivity.Name}: {HockeyHelper.ActiveActivity.VideoPlayerActivity}");
+                [HockeyHelper.ActiveActivity.MainActivity.Name] = HockeyHelper.ActiveActivity.MainActivity.Description,
+                [HockeyHelper.AdMobEvent.ShowBannerAd.Name] = HockeyHelper.AdMobEvent.ShowBannerAd.Description,
+                [HockeyHelper.AdMobEvent.ShowInterstitialAd.Name] = HockeyHelper.AdMobEvent.ShowInterstitialAd.Description,
+                [HockeyHelper.AdMobEvent.BannerAdClick.Name] = HockeyHelper.AdMobEvent.BannerAdClick.Description,
+            };
+            foreach (var name in MetricsManager.TrackedEvents)
+            {
+                Console.WriteLine($"event {name}: {descriptions[name]}");
+            }
         }
 
         /// <summary>

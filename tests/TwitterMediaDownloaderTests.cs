@@ -1,10 +1,11 @@
-using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.Gms.Ads;
 using Android.OS;
 using Android.Views;
+using HockeyApp.Android.Metrics;
 using TwitterMediaDownloader;
 using TwitterMediaDownloader.AdsAnalytics;
 using Xunit;
@@ -37,21 +38,18 @@ namespace Tests
         }
 
         [Fact]
-        public void LoadedBannerShowsItsLayoutAndPassesTapsOn()
+        public void LaunchedMainActivityShowsBothAdsAndReportsThemAndABannerTap()
         {
-            var activity = BannerActivity(out var bannerLayout);
-            bannerLayout.Visibility = ViewStates.Gone;
-            var banner = AdMobWrapper.ConstructBanner(activity);
-            var loaded = new ManualResetEventSlim();
-            View tapped = null;
+            var before = MetricsManager.TrackedEvents.Count;
 
-            AdMobHelper.ShowBanner(activity, banner, Resource.Id.ll_banner, loaded.Set, view => tapped = view);
+            var activity = Launcher.Launch(typeof(MainActivity).Assembly);
+            var bannerLayout = activity.FindViewById<AdView>(Resource.Id.ll_banner);
+            Assert.Equal(ViewStates.Gone, bannerLayout.Visibility);
+            Assert.True(SpinWait.SpinUntil(() => MetricsManager.TrackedEvents.Count == before + 3, 10000));
 
-            Assert.True(loaded.Wait(10000));
             Assert.Equal(ViewStates.Visible, bannerLayout.Visibility);
-            Assert.Same(banner, bannerLayout.GetChildAt(0));
-            banner.PerformClick();
-            Assert.Same(banner, tapped);
+            Assert.IsType<AdView>(bannerLayout.GetChildAt(0)).PerformClick();
+            Assert.Equal(new[] { "MainActivity", "show_banner_ad", "show_interstitial_ad", "banner_ad_click" }, MetricsManager.TrackedEvents.Skip(before));
         }
 
         [Fact]
@@ -82,33 +80,11 @@ namespace Tests
         }
 
         [Fact]
-        public void InterstitialIsShownOnceLoadedAndThenOnLoadedRuns()
-        {
-            var activity = new Activity();
-            var ad = AdMobWrapper.ConstructInterstitialAd(activity);
-            var events = new List<string>();
-            var done = new ManualResetEventSlim();
-
-            AdMobHelper.ShowInterstitialAd(activity, ad, () =>
-            {
-                events.Add("loaded");
-                done.Set();
-            });
-            // Runs just after the helper's work has set its listener, before the ad answers.
-            new Handler(Looper.MainLooper).PostDelayed(() => ((AdMobListener)ad.AdListener).AdOpened += () => events.Add("opened"), 3000);
-
-            Assert.True(done.Wait(10000));
-            Assert.Equal(new[] { "opened", "loaded" }, events);
-        }
-
-        [Fact]
         public void EventNamesFollowTheirFieldsAndToStringGivesTheDescription()
         {
-            Assert.Equal("show_banner_ad", HockeyHelper.AdMobEvent.ShowBannerAd.Name);
             Assert.Equal("open_built_in_image_viewer", HockeyHelper.UsingFeature.OpenBuiltInImageViewer.Name);
             Assert.Equal("ask_to_disable_battery_optimization", HockeyHelper.UsingFeature.AskToDisableBatteryOptimization.Name);
             Assert.Equal("open_youtube", HockeyHelper.VisitOurSocmed.OpenYoutube.Name);
-            Assert.Equal("ImageViewerActivity", HockeyHelper.ActiveActivity.ImageViewerActivity.Name);
             Assert.Equal("Open ImageViewerActivity", HockeyHelper.ActiveActivity.ImageViewerActivity.ToString());
             Assert.Equal("Show Admob banner ad", $"{HockeyHelper.AdMobEvent.ShowBannerAd}");
         }

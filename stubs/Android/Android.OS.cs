@@ -1,5 +1,5 @@
-// Stand-in for Mono.Android's Looper and Handler: the main looper is one thread that runs the posted
-// actions in order, each once its delay has passed.
+// Stand-in for Mono.Android's Looper, Handler and Bundle: the main looper is one thread that runs the
+// posted actions in order, each once its delay has passed.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -66,5 +66,12 @@ namespace Android.OS
             looper.Post(action, delayMillis);
             return true;
         }
+    }
+
+    /// <summary>
+    /// An activity's saved state; the launcher starts an activity with none.
+    /// </summary>
+    public sealed class Bundle
+    {
     }
 }
