@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
-using Android.Gms.Ads;
+using Android.Views;
 using FenvoVia.FlickrTool.RestApi;
 using FenvoVia.IframelyTool.RestApi;
 using FenvoVia.MobyPictureTool;
@@ -90,7 +90,7 @@ namespace Example
         {
             var activity = Launcher.Launch(Assembly.Load("TwitterMediaDownloader"));
             SpinWait.SpinUntil(() => MetricsManager.TrackedEvents.Count == 3);
-            var bannerLayout = activity.FindViewById<AdView>(Resource.Id.ll_banner);
+            var bannerLayout = activity.FindViewById<ViewGroup>(Resource.Id.ll_banner);
             Console.WriteLine($"banner layout: {bannerLayout.Visibility}");
             bannerLayout.GetChildAt(0).PerformClick();
 

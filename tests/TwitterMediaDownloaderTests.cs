@@ -5,6 +5,7 @@ using Android.Content;
 using Android.Gms.Ads;
 using Android.OS;
 using Android.Views;
+using Android.Widget;
 using HockeyApp.Android.Metrics;
 using TwitterMediaDownloader;
 using TwitterMediaDownloader.AdsAnalytics;
@@ -17,10 +18,10 @@ namespace Tests
         /// <summary>
         /// An activity whose content view is the banner layout.
         /// </summary>
-        static Activity BannerActivity(out AdView bannerLayout)
+        static Activity BannerActivity(out LinearLayout bannerLayout)
         {
             var activity = new Activity();
-            bannerLayout = new AdView(activity) { Id = Resource.Id.ll_banner };
+            bannerLayout = new LinearLayout(activity) { Id = Resource.Id.ll_banner };
             activity.SetContentView(bannerLayout);
             return activity;
         }
@@ -43,7 +44,7 @@ namespace Tests
             var before = MetricsManager.TrackedEvents.Count;
 
             var activity = Launcher.Launch(typeof(MainActivity).Assembly);
-            var bannerLayout = activity.FindViewById<AdView>(Resource.Id.ll_banner);
+            var bannerLayout = activity.FindViewById<ViewGroup>(Resource.Id.ll_banner);
             Assert.Equal(ViewStates.Gone, bannerLayout.Visibility);
             Assert.True(SpinWait.SpinUntil(() => MetricsManager.TrackedEvents.Count == before + 3, 10000));
 

@@ -25,7 +25,7 @@ namespace TwitterMediaDownloader.AdsAnalytics
                 {
                     // This cast requires the context to be an Activity. Any other Context throws
                     // here and ends up in the catch below.
-                    var bannerLayout = ((Android.App.Activity)context).FindViewById<AdView>(bannerLayoutResId);
+                    var bannerLayout = ((Android.App.Activity)context).FindViewById<Android.Views.ViewGroup>(bannerLayoutResId);
                     // If the banner is null or the layout id is not found, the ad is skipped and
                     // no callback ever fires.
                     if (banner is null || bannerLayout is null) return;

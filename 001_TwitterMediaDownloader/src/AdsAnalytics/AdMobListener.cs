@@ -20,7 +20,7 @@ namespace TwitterMediaDownloader.AdsAnalytics
 
         public delegate void AdOpenedEvent();
 
-        public event AdOpenedEvent AdFailedToLoad;
+        public event AdFailedToLoadEvent AdFailedToLoad;
 
         public delegate void AdFailedToLoadEvent();
 
