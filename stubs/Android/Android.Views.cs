@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's View, ViewGroup, ViewStates and LinearLayout: a tap is PerformClick.
+// Stand-in for Mono.Android's View, ViewGroup and ViewStates: a tap is PerformClick.
 using System.Collections.Generic;
 using Android.Content;
 
@@ -58,16 +58,6 @@ namespace Android.Views
         public View GetChildAt(int index)
         {
             return children[index];
-        }
-    }
-}
-
-namespace Android.Widget
-{
-    public class LinearLayout : Android.Views.ViewGroup
-    {
-        public LinearLayout(Context context) : base(context)
-        {
         }
     }
 }
