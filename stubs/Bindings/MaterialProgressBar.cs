@@ -1,5 +1,5 @@
 // Stand-in for the binding code of the MaterialProgressBar packages: in a binding these wrappers are
-// generated from the Java library. They are compiled into 003_JavaInterop's assembly, beside the
+// generated from the Java library. They are compiled into MaterialProgressBar's assembly, beside the
 // registrations that name them, because Type.GetType with a bare name looks only in the calling assembly.
 namespace QuaviZo.Android.MaterialProgressBar
 {
