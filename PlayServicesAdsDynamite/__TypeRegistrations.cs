@@ -11,7 +11,7 @@ namespace Java.Interop {
 		static string[] package_com_google_android_gms_dynamite_descriptors_com_google_android_gms_ads_dynamite_mappings;
 		public static void RegisterPackages ()
 		{
-			TypeManager.RegisterPackages(new string[]{ "com/google/android/gms/dynamite/descriptors/com/google/android/gms/ads/dynamite" }, new System.Converter<string, System.Type>[]{ new System.Converter<string, System.Type>(lookup_com_google_android_gms_dynamite_descriptors_com_google_android_gms_ads_dynamite_package) });
+			TypeManager.RegisterPackages(new string[]{ "com/google/android/gms/dynamite/descriptors/com/google/android/gms/ads/dynamite" }, new System.Converter<string, System.Type>[]{ lookup_com_google_android_gms_dynamite_descriptors_com_google_android_gms_ads_dynamite_package });
 		}
 
 		static System.Type Lookup (string[] mappings, string javaType)

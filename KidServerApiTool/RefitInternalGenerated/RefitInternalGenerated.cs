@@ -80,7 +80,7 @@ namespace KidServerApiTool.RestApi
             {
                 // The name and parameter types must match the interface method exactly or the
                 // builder cannot find it.
-                return (Func<HttpClient, object[], object>) requestBuilder.BuildRestResultFuncForMethod("GetKidSocMed", new Type[] {  }, null);
+                return requestBuilder.BuildRestResultFuncForMethod("GetKidSocMed", new Type[] {  }, null);
             })(Client, arguments);
         }
     }
@@ -124,7 +124,7 @@ namespace KidServerApiTool.RestApi
             {
                 // The string type here selects the single-parameter overload that fills the path
                 // placeholder.
-                return (Func<HttpClient, object[], object>) requestBuilder.BuildRestResultFuncForMethod("GetNewReleaseInfo", new Type[] {  typeof(string) }, null);
+                return requestBuilder.BuildRestResultFuncForMethod("GetNewReleaseInfo", new Type[] {  typeof(string) }, null);
             })(Client, arguments);
         }
     }

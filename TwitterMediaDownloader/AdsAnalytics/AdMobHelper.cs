@@ -54,10 +54,10 @@ namespace TwitterMediaDownloader.AdsAnalytics
                     // The view is attached only after the load request is issued; the container
                     // stays in its current visibility until a callback changes it.
                     bannerLayout.AddView(banner);
-                    banner.SetOnClickListener(new MyViewOnClickListener(new Action<Android.Views.View>((v) =>
+                    banner.SetOnClickListener(new MyViewOnClickListener((v) =>
                     {
                         onClickAction?.Invoke(v);
-                    })));
+                    }));
 
                 }
                 catch (Exception ev)

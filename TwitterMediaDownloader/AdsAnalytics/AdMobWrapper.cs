@@ -24,8 +24,7 @@ namespace TwitterMediaDownloader.AdsAnalytics
         /// </summary>
         public static AdView BuildBannerAd(this AdView ad)
         {
-            var adRequestBuilder = new AdRequest.Builder();
-            ad.LoadAd(adRequestBuilder.Build());
+            ad.LoadAd(new AdRequest.Builder().Build());
 
             return ad;
         }
@@ -36,17 +35,15 @@ namespace TwitterMediaDownloader.AdsAnalytics
         /// </summary>
         public static InterstitialAd ConstructInterstitialAd(Context context)
         {
-            var ad = new InterstitialAd(context)
+            return new InterstitialAd(context)
             {
                 AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID"
             };
-            return ad;
         }
 
         public static InterstitialAd BuildInterstitialAd(this InterstitialAd ad)
         {
-            var adRequestBuilder = new AdRequest.Builder();
-            ad.LoadAd(adRequestBuilder.Build());
+            ad.LoadAd(new AdRequest.Builder().Build());
 
             return ad;
         }

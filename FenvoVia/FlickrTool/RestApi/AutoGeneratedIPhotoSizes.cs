@@ -38,9 +38,7 @@ namespace FenvoVia.FlickrTool.RestApi
             // than once.
             return (Task<PhotoSize>)methodImpls.GetOrAdd("GetPhotoSizes(GetPhotoSizesQueryParams qryParams)", _ =>
             {
-                var func = requestBuilder.BuildRestResultFuncForMethod("GetPhotoSizes", new Type[] { typeof(GetPhotoSizesQueryParams) }
-                         );
-                return (client, args) => func(client, args);
+                return requestBuilder.BuildRestResultFuncForMethod("GetPhotoSizes", new Type[] { typeof(GetPhotoSizesQueryParams) });
             })(Client, arguments);
         }
     }
