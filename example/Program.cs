@@ -26,7 +26,8 @@ using TwitterMediaDownloader.AdsAnalytics;
 namespace Example
 {
     /// <summary>
-    /// Plays the caller of every job against the stand-in server whose address is the first argument:
+    /// Calls every client against the stand-in server whose address is the first argument, and plays the
+    /// Android host and the user for the app:
     /// dotnet run --project example -- http://127.0.0.1:5080
     /// </summary>
     public static class Program
